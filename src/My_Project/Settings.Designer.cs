@@ -40,6 +40,15 @@ namespace TvLivePlayer.My {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://channels.example/tvm")]
+        public string server {
+            get {
+                return ((string)(this["server"]));
+            }
+        }
     }
 }
 namespace TvLivePlayer.My {

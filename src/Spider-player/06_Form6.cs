@@ -1273,6 +1273,15 @@ namespace TvLivePlayer
 			MyProject.Forms.Form1.Player.Ctlcontrols.currentPosition = (double)HScrollBar1.Value;
 		}
 
+		private void Timer2_Tick(object sender, EventArgs e)
+		{
+			if (MyProject.Forms.Form1.Player.playState == WMPLib.WMPPlayState.wmppsPlaying)
+			{
+				HScrollBar1.Maximum = checked((int)Math.Round(MyProject.Forms.Form1.Player.currentMedia.duration));
+				HScrollBar1.Value = checked((int)Math.Round(MyProject.Forms.Form1.Player.Ctlcontrols.currentPosition));
+			}
+		}
+
 		private void cm_Opening(object sender, CancelEventArgs e)
 		{
 		}

@@ -24,7 +24,7 @@ namespace TvLivePlayer
             ilk = false;
             sifre = new dradano();
             WC = new WebClient();
-            server = "http://channels.example/tvm";
+            server = My.MySettingsProperty.Settings.server;
             load = true;
             aktar = new Microsoft.VisualBasic.Collection();
             kanal = new Microsoft.VisualBasic.Collection();
@@ -83,6 +83,47 @@ namespace TvLivePlayer
             }
 
             load = false;
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            if (System.IO.File.Exists(Application.StartupPath + @"\tvmedia.upd"))
+            {
+                var withBlock = new System.IO.FileStream(Application.StartupPath + @"\tvmedia.upd", System.IO.FileMode.Open);
+                var oread = new System.IO.StreamReader(withBlock, System.Text.Encoding.GetEncoding(28599));
+                while (!(oread.Peek() == -1))
+                {
+                    string veri = this.sifre.sifrecoz(oread.ReadLine(), "8081").Trim();
+                    if (veri.EndsWith(".dat"))
+                        this.ComboBox1.Items.Add(Strings.Left(veri, Strings.Len(veri) - 4));
+                }
+
+                oread.Close();
+            }
+
+            en();
+        }
+
+        private void GüncellemeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (UrlExists(this.server + "/ctl.upd"))
+            {
+                int yerel = 0;
+                if (System.IO.File.Exists(Application.StartupPath + @"\ctl.upd"))
+                    yerel = Conversions.ToInteger(System.IO.File.ReadAllText(Application.StartupPath + @"\ctl.upd", System.Text.Encoding.GetEncoding(28599)).Trim());
+                int sunucu = Conversions.ToInteger(this.WC.DownloadString(this.server + "/ctl.upd").Trim());
+                if (sunucu > yerel)
+                {
+                    this.ctlupd = sunucu;
+                    this.WC.DownloadFileAsync(new Uri(this.server + "/tvmedia.upd"), Application.StartupPath + @"\tvmedia.upd");
+                    return;
+                }
+
+                if (!this.load)
+                    Interaction.MsgBox("The channel list is up to date.", MsgBoxStyle.Information, null);
+            }
+            else if (!this.load)
+                Interaction.MsgBox("The channel server can't be reached.", MsgBoxStyle.Exclamation, null);
         }
 
         private void Form1_ChangeUICues(object sender, UICuesEventArgs e)
@@ -456,6 +497,7 @@ namespace TvLivePlayer
             {
                 request = WebRequest.Create(url);
                 var res = (HttpWebResponse)request.GetResponse();
+                res.Close();
                 result = true;
             }
             catch (Exception ex)
