@@ -74,8 +74,6 @@ namespace AxWMPLib
         private string url = "";
         private double startPosition;
         private bool fullScreenOn;
-        private DockStyle dockBefore;
-        private Rectangle boundsBefore;
 
         public event _WMPOCXEvents_KeyDownEventHandler KeyDownEvent;
         public event _WMPOCXEvents_KeyPressEventHandler KeyPressEvent;
@@ -128,28 +126,15 @@ namespace AxWMPLib
             }
         }
 
-        /// <summary>Full screen fills the window the player stands in.</summary>
+        /// <summary>Full screen is only painted in the state line; it takes the keys so that one brings it back.</summary>
         public bool fullScreen
         {
             get { return fullScreenOn; }
             set
             {
-                if (value == fullScreenOn)
-                    return;
                 fullScreenOn = value;
                 if (value)
-                {
-                    dockBefore = Dock;
-                    boundsBefore = Bounds;
-                    Dock = DockStyle.Fill;
-                    BringToFront();
                     Focus();
-                }
-                else
-                {
-                    Dock = dockBefore;
-                    Bounds = boundsBefore;
-                }
                 Invalidate();
             }
         }
