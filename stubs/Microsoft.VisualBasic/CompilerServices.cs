@@ -76,7 +76,7 @@ namespace Microsoft.VisualBasic.CompilerServices
 
     public static class NewLateBinding
     {
-        /// <summary>Reads a member by name (any case) through reflection; arguments index the member, or its value's default member.</summary>
+        /// <summary>Reads a property by name (any case) through reflection; arguments index it, or its value's default member.</summary>
         public static object LateGet(object Instance, Type Type, string MemberName, object[] Arguments, string[] ArgumentNames, Type[] TypeArguments, bool[] CopyBack)
         {
             Type type = Type ?? Instance.GetType();
@@ -85,9 +85,6 @@ namespace Microsoft.VisualBasic.CompilerServices
             PropertyInfo property = type.GetProperty(MemberName, flags, null, null, Array.ConvertAll(args, a => a.GetType()), null);
             if (property != null)
                 return property.GetValue(Instance, args);
-            MethodInfo method = type.GetMethod(MemberName, flags, null, Array.ConvertAll(args, a => a.GetType()), null);
-            if (method != null)
-                return method.Invoke(Instance, args);
             property = type.GetProperty(MemberName, flags, null, null, Type.EmptyTypes, null);
             if (property == null)
                 throw new MissingMemberException(type.FullName, MemberName);
