@@ -106,6 +106,8 @@ namespace TvLivePlayer
 
         private void GüncellemeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (this.WC.IsBusy)
+                return;
             if (UrlExists(this.server + "/ctl.upd"))
             {
                 int yerel = 0;
@@ -378,10 +380,16 @@ namespace TvLivePlayer
 
         private void WC_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Error is object | e.Cancelled)
+                return;
             var withBlock = new System.IO.FileStream(Application.StartupPath + @"\ctl.upd", System.IO.FileMode.Create);
             var yaz = new System.IO.StreamWriter(withBlock, System.Text.Encoding.GetEncoding(28599));
             yaz.Write(this.ctlupd);
             yaz.Close();
+            object secili = this.ComboBox1.SelectedItem;
+            this.ComboBox1.Items.Clear();
+            Form1_Load(this, EventArgs.Empty);
+            this.ComboBox1.SelectedItem = secili;
             this.aktar.Clear();
             this.kanal.Clear();
             this.adres.Clear();

@@ -154,14 +154,19 @@ namespace TvLivePlayer.Tests
         public void UpdateCheckDownloadsNewerListStoresVersionAndListsChannels()
         {
             ChannelServer.Version = "3";
-            ChannelServer.List = Encrypt(Sample);
+            ChannelServer.List = null;
             File.WriteAllText(StartupFile("ctl.upd"), "2");
             Ui.Run(() =>
             {
                 Form1 form = Start();
                 form.GüncellemeToolStripMenuItem.PerformClick();
+                Ui.Pump(() => false, 1000);
+                Assert.Equal("2", File.ReadAllText(StartupFile("ctl.upd")));
+                ChannelServer.List = Encrypt(Sample);
+                form.GüncellemeToolStripMenuItem.PerformClick();
                 Assert.True(Ui.Pump(() => form.ListView1.Items.Count > 0));
                 Assert.Equal(new[] { "News", "Page", "External", "Rtmp", "Flash" }, Items(form.ListView1));
+                Assert.Equal(new object[] { "turkey", "germany" }, form.ComboBox1.Items.Cast<object>());
             });
             Assert.Equal("3", File.ReadAllText(StartupFile("ctl.upd")));
             Assert.Equal(ChannelServer.List, File.ReadAllBytes(StartupFile("tvmedia.upd")));
