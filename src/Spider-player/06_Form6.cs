@@ -858,7 +858,10 @@ namespace TvLivePlayer
 			}
 			else
 			{
-				fd.ShowDialog();
+				if (fd.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
 				text = fd.SelectedPath;
 			}
 			if (Operators.CompareString(text, "", false) == 0)
@@ -867,7 +870,7 @@ namespace TvLivePlayer
 			}
 			Module1.liste.Clear();
 			Module1.liste2.Clear();
-			TextBox1.Enabled = false;
+			TextBox1.Enabled = true;
 			DirectoryInfo directoryInfo = new DirectoryInfo(text);
 			string[] patterns = new string[] { "*.mp3", "*.wma", "*.avi", "*.wmv", "*.mp4", "*.mkv", "*.wav", "*.mpg", "*.flv", "*.m3u" };
 			foreach (string pattern in patterns)
@@ -927,7 +930,10 @@ namespace TvLivePlayer
 		private void Button2_Click(object sender, EventArgs e)
 		{
 			ofd.Filter = "Medya Dosyaları (Müzik ve Video)|*.mp3;*.wma;*.m3u;*.avi;*.mp4;*.mpg;*.3gp;*.flv;*.asf;*.wmv;*.asx;*.wav;*.swf;*.mkv|Tümü (*.*)|*.*";
-			ofd.ShowDialog();
+			if (ofd.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 			checked
 			{
 				string[] safeFileNames = ofd.SafeFileNames;
@@ -1006,7 +1012,7 @@ namespace TvLivePlayer
 				else
 				{
 					ListBox2.Items.RemoveAt(ListBox1.SelectedIndex);
-					ListBox1.Items.Remove(RuntimeHelpers.GetObjectValue(ListBox1.SelectedItem));
+					ListBox1.Items.RemoveAt(ListBox1.SelectedIndex);
 				}
 			}
 			else if (ListBox1.SelectedIndex == -1)
@@ -1021,7 +1027,7 @@ namespace TvLivePlayer
 		private void Button3_Click(object sender, EventArgs e)
 		{
 			string text = Interaction.InputBox("Çalma listesi için bir isim seçin:");
-			if (Operators.CompareString(text, "", false) == 0)
+			if (Operators.CompareString(text, "", false) == 0 || text.IndexOfAny(Path.GetInvalidFileNameChars()) != -1)
 			{
 				return;
 			}
@@ -1068,7 +1074,7 @@ namespace TvLivePlayer
 		{
 			Module1.liste.Clear();
 			Module1.liste2.Clear();
-			TextBox1.Enabled = false;
+			TextBox1.Enabled = true;
 			if (ListBox1.BackColor == Color.Black)
 			{
 				ListBox1.BackColor = Color.Green;
@@ -1083,7 +1089,7 @@ namespace TvLivePlayer
 		{
 			Module1.liste.Clear();
 			Module1.liste2.Clear();
-			TextBox1.Enabled = false;
+			TextBox1.Enabled = true;
 			ListBox1.Items.Clear();
 			ListBox2.Items.Clear();
 		}

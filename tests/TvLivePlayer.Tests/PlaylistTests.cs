@@ -90,10 +90,15 @@ namespace TvLivePlayer.Tests
             {
                 Form6 form = Open();
                 Fill(form);
+                form.ListBox1.Items.Add("a.mp3");
+                form.ListBox2.Items.Add(AppData);
                 form.ListBox1.SelectedIndex = 1;
                 Assert.Equal(media + "\\b.wav", MyProject.Forms.Form1.Player.URL);
                 form.Button5.PerformClick();
                 Assert.Equal(Color.Green, form.ListBox1.BackColor);
+                form.ListBox1.SelectedIndex = 3;
+                Assert.Equal(new[] { "a.mp3", "b.wav", "c.mp4" }, Items(form.ListBox1));
+                Assert.Equal(new[] { media, media, media }, Items(form.ListBox2));
                 form.ListBox1.SelectedIndex = 0;
                 Assert.Equal(new[] { "b.wav", "c.mp4" }, Items(form.ListBox1));
                 Assert.Equal(2, form.ListBox2.Items.Count);
@@ -229,6 +234,11 @@ namespace TvLivePlayer.Tests
                 Assert.Equal(media + "\\b.wav", MyProject.Forms.Form1.Player.URL);
                 form.TextBox1.Text = "";
                 Assert.Equal(3, form.ListBox1.Items.Count);
+                Drop(form, media);
+                Assert.True(form.TextBox1.Enabled);
+                Raise(form.TextBox1, "OnGotFocus", EventArgs.Empty);
+                form.TextBox1.Text = "c";
+                Assert.Equal(new[] { "c.mp4", "c.mp4" }, Items(form.ListBox1));
             });
         }
 
