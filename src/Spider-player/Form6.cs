@@ -1,12 +1,9 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -89,54 +86,12 @@ namespace TvLivePlayer
 
 		public string folder;
 
-		private static List<WeakReference> __ENCList = new List<WeakReference>();
-
 		[DebuggerNonUserCode()]
 		public Form6()
 		{
 			this.Click += new System.EventHandler(this.Form6_Click);
 			this.Load += new System.EventHandler(this.Form6_Load);
-			__ENCAddToList(this);
 			this.InitializeComponent();
-		}
-
-		[DebuggerNonUserCode()]
-		private static void __ENCAddToList(object value)
-		{
-			List<WeakReference> lock_obj = __ENCList;
-			bool lockTaken = false;
-			try
-			{
-				Monitor.Enter(lock_obj, ref lockTaken);
-				if (__ENCList.Count == __ENCList.Capacity)
-				{
-					int num2 = 0;
-					int num3 = num2;
-					int num4 = __ENCList.Count - 1;
-					for (int i = num3; i <= num4; i = checked(i + 1))
-					{
-						WeakReference weakReference = __ENCList[i];
-						if (weakReference.IsAlive)
-						{
-							if (i != num2)
-							{
-								__ENCList[num2] = __ENCList[i];
-							}
-							num2 = checked(num2 + 1);
-						}
-					}
-					__ENCList.RemoveRange(num2, __ENCList.Count - num2);
-					__ENCList.Capacity = __ENCList.Count;
-				}
-				__ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-			}
-			finally
-			{
-				if (lockTaken)
-				{
-					Monitor.Exit(lock_obj);
-				}
-			}
 		}
 
 		[DebuggerNonUserCode()]
@@ -144,12 +99,9 @@ namespace TvLivePlayer
 		{
 			try
 			{
-				checked
+				if (disposing && this.components != null)
 				{
-					if (disposing && this.components != null)
-					{
-						this.components.Dispose();
-					}
+					this.components.Dispose();
 				}
 			}
 			finally
@@ -949,36 +901,25 @@ namespace TvLivePlayer
 		{
 			checked
 			{
-				string[] array = (string[])e.Data.GetData(DataFormats.FileDrop);
-				if (array == null)
+				string[] paths = (string[])e.Data.GetData(DataFormats.FileDrop);
+				if (paths == null)
 				{
 					return;
 				}
-				string[] array2 = array;
-				int num = 0;
-				while (true)
+				foreach (string path in paths)
 				{
-					int num2 = num;
-					int num3 = array2.Length - 1;
-					if (num2 > num3)
-					{
-						break;
-					}
-					string text = array2[num];
-					if (Directory.Exists(text))
+					if (Directory.Exists(path))
 					{
 						dropf = true;
-						folder = text;
+						folder = path;
 						Button1.PerformClick();
 					}
 					else
 					{
-						FileInfo fileInfo = new FileInfo(text);
+						FileInfo fileInfo = new FileInfo(path);
 						ListBox1.Items.Add(fileInfo.Name);
-						ListBox2.Items.Add(Path.GetDirectoryName(text));
+						ListBox2.Items.Add(Path.GetDirectoryName(path));
 					}
-
-					num = num2 + 1;
 				}
 			}
 		}
@@ -1039,9 +980,7 @@ namespace TvLivePlayer
 				}
 				FileStream stream = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Tvm\\" + text + ".lst", FileMode.Create);
 				StreamWriter streamWriter = new StreamWriter(stream);
-				int num = 0;
-				int num2 = ListBox1.Items.Count - 1;
-				for (int i = num; i <= num2; i = checked(i + 1))
+				for (int i = 0; i < ListBox1.Items.Count; i++)
 				{
 					streamWriter.WriteLine(RuntimeHelpers.GetObjectValue(ListBox1.Items[i]));
 				}
@@ -1049,9 +988,7 @@ namespace TvLivePlayer
 
 				FileStream stream2 = new FileStream(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Tvm\\" + text + ".lsp", FileMode.Create);
 				StreamWriter streamWriter2 = new StreamWriter(stream2);
-				int num3 = 0;
-				int num4 = ListBox1.Items.Count - 1;
-				for (int i = num3; i <= num4; i = checked(i + 1))
+				for (int i = 0; i < ListBox1.Items.Count; i++)
 				{
 					streamWriter2.WriteLine(RuntimeHelpers.GetObjectValue(ListBox2.Items[i]));
 				}
@@ -1109,7 +1046,7 @@ namespace TvLivePlayer
 			else
 			{
 				Timer1.Enabled = false;
-				Module1.uls = checked(-1);
+				Module1.uls = -1;
 			}
 		}
 
@@ -1130,7 +1067,7 @@ namespace TvLivePlayer
 					MyProject.Forms.Form1.Player.settings.setMode("loop", false);
 
 					VBMath.Randomize();
-					Module1.uls = (int)Math.Round(Conversion.Int(VBMath.Rnd() * ListBox1.Items.Count + 0f));
+					Module1.uls = (int)Math.Round(Conversion.Int(VBMath.Rnd() * ListBox1.Items.Count));
 
 					if (Module1.uls == -1)
 					{
@@ -1175,7 +1112,7 @@ namespace TvLivePlayer
 			else
 			{
 				Timer1.Enabled = false;
-				Module1.uls = checked(-1);
+				Module1.uls = -1;
 				CheckBox1.Enabled = true;
 			}
 		}
@@ -1203,15 +1140,11 @@ namespace TvLivePlayer
 				Module1.liste.Clear();
 				Module1.liste2.Clear();
 				TextBox1.Enabled = true;
-				int num = 0;
-				int num2 = ListBox1.Items.Count - 1;
-				for (int i = num; i <= num2; i++)
+				for (int i = 0; i < ListBox1.Items.Count; i++)
 				{
 					Module1.liste.Add(RuntimeHelpers.GetObjectValue(ListBox1.Items[i]));
 				}
-				int num3 = 0;
-				int num4 = ListBox1.Items.Count - 1;
-				for (int i = num3; i <= num4; i++)
+				for (int i = 0; i < ListBox1.Items.Count; i++)
 				{
 					Module1.liste2.Add(RuntimeHelpers.GetObjectValue(ListBox2.Items[i]));
 				}
@@ -1224,9 +1157,7 @@ namespace TvLivePlayer
 			{
 				ListBox1.Items.Clear();
 				ListBox2.Items.Clear();
-				int num = 1;
-				int num2 = Module1.liste.Count;
-				for (int i = num; i <= num2; i++)
+				for (int i = 1; i <= Module1.liste.Count; i++)
 				{
 					string text = Conversions.ToString(Module1.liste[i]);
 					string value = Strings.Left(text, Strings.Len(TextBox1.Text));
@@ -1276,7 +1207,7 @@ namespace TvLivePlayer
 
 		private void HScrollBar1_Scroll(object sender, ScrollEventArgs e)
 		{
-			MyProject.Forms.Form1.Player.Ctlcontrols.currentPosition = (double)HScrollBar1.Value;
+			MyProject.Forms.Form1.Player.Ctlcontrols.currentPosition = HScrollBar1.Value;
 		}
 
 		private void Timer2_Tick(object sender, EventArgs e)
@@ -1308,47 +1239,21 @@ namespace TvLivePlayer
 		{
 			if (CheckBox4.Checked)
 			{
-				IEnumerator enumerator = default(IEnumerator);
-				try
+				foreach (object current in MyProject.Application.OpenForms)
 				{
-					enumerator = MyProject.Application.OpenForms.GetEnumerator();
-					while (enumerator.MoveNext())
+					if (current == MyProject.Forms.m_Form1)
 					{
-						object current = RuntimeHelpers.GetObjectValue(enumerator.Current);
-						if (current == (object)MyProject.Forms.m_Form1)
-						{
-							MyProject.Forms.Form1.Hide();
-						}
-					}
-				}
-				finally
-				{
-					if (enumerator is IDisposable)
-					{
-						(enumerator as IDisposable).Dispose();
+						MyProject.Forms.Form1.Hide();
 					}
 				}
 			}
 			else
 			{
-				IEnumerator enumerator2 = default(IEnumerator);
-				try
+				foreach (object current in MyProject.Application.OpenForms)
 				{
-					enumerator2 = MyProject.Application.OpenForms.GetEnumerator();
-					while (enumerator2.MoveNext())
+					if (current == MyProject.Forms.m_Form1)
 					{
-						object current = RuntimeHelpers.GetObjectValue(enumerator2.Current);
-						if (current == (object)MyProject.Forms.m_Form1)
-						{
-							MyProject.Forms.Form1.Show();
-						}
-					}
-				}
-				finally
-				{
-					if (enumerator2 is IDisposable)
-					{
-						(enumerator2 as IDisposable).Dispose();
+						MyProject.Forms.Form1.Show();
 					}
 				}
 			}
