@@ -236,8 +236,7 @@ namespace TvLivePlayer
             body.Add(new XElement(XName.Get("H3", @""), myHeader));
             body.Add(new XElement(XName.Get("p", @""), ipsum));
             html.Add(body);
-            var el = html;
-            this.WebBrowser2.DocumentText = el.ToString();
+            this.WebBrowser2.DocumentText = html.ToString();
         }
 
         private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
@@ -503,7 +502,6 @@ namespace TvLivePlayer
             WebRequest request = WebRequest.Create(url);
             try
             {
-                request = WebRequest.Create(url);
                 var res = (HttpWebResponse)request.GetResponse();
                 res.Close();
                 result = true;
